@@ -42,7 +42,7 @@ namespace BUS
         }
         public static bool InsertAccount(DTO.CONG_TY_TUYEN_DUNG_DTO Cty)
         {
-            if (DAO.CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaCty(Cty.Macongty) == true
+            if (DAO.CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaCty(Cty.Macongty) == false
                 && DAO.CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMaAcc(Cty.Maaccount) == true
                 && DAO.CONG_TY_TUYEN_DUNG_DAO.CheckCtyByMa_NhaTuyenDung(Cty.Maloainhatuyendung) == true)
             {

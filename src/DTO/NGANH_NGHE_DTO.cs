@@ -1,0 +1,8 @@
+namespace DTO
+{
+    public class NGANH_NGHE_DTO
+    {
+        public int Ma { get; set; }
+        public string TenNganhNghe { get; set; }
+    }
+}
