@@ -8,7 +8,7 @@ namespace BUS
     {
         public static bool Insert_Apply_CV_UpLoad(APPLY_CV_UPLOAD_DTO Apply_CV_UpLoad)
         {
-            if(APPLY_CV_UPLOAD_DAO.CheckApply_CV_UpLoadByMaCV(Apply_CV_UpLoad.MaCVUpload)==true)
+            if(APPLY_CV_UPLOAD_DAO.LayDanhSachApply_CV_UpLoadByMaCV(Apply_CV_UpLoad.MaCVUpload).Exists(a => a.MaThongTinTuyenDung == Apply_CV_UpLoad.MaThongTinTuyenDung))
             {
                 return false ;
             }

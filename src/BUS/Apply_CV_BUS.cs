@@ -6,7 +6,7 @@ namespace BUS
     {
         public static bool Insert_Apply_CV(DTO.APPLY_CV_DTO Apply_CV)
         {
-            if (DAO.APPLY_CV_DAO.CheckApply_CVByMaCV(Apply_CV.MaCV) == true)
+            if (DAO.APPLY_CV_DAO.LayDanhSachApply_CVByMaCV(Apply_CV.MaCV).Exists(a => a.MaThongTinTuyenDung == Apply_CV.MaThongTinTuyenDung))
             {
                 return false;
             }

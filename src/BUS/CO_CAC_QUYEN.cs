@@ -7,7 +7,7 @@ namespace BUS
     {
         public static bool Insert_Quyen(CO_CAC_QUYEN_DTO Quyen)
         {
-            if(CO_CAC_QUYEN_DAO.Check_Cap_BacByMa(Quyen.Maquyen))
+            if(CO_CAC_QUYEN_DAO.LayDanhSach_Cap_BacByMa(Quyen.Maquyen).Exists(q => q.MaLoaiAcc == Quyen.MaLoaiAcc))
             {
                 return false;
             }

@@ -142,6 +142,7 @@ namespace BUS.Tests
             Assert.Equal(3, APPLY_CV_BUS.LayDanhSachApply_CVByMucLuongMongMuon("700").Single().MaCV);
             Assert.True(APPLY_CV_BUS.DeleteApply_CVByMa(1, 1));
             Assert.Equal(new[] { 2, 3 }, APPLY_CV_BUS.LayDanhSachApply_CV().Select(a => a.MaCV));
+            Assert.True(APPLY_CV_BUS.Insert_Apply_CV(Don(2, 2, 0, "Tester", "700")));
         }
 
         [Fact]
@@ -156,6 +157,8 @@ namespace BUS.Tests
             Assert.Equal(3, APPLY_CV_UPLOAD_BUS.LayDanhSachApply_CV_UpLoadByDuocDuyet(1).Single().MaCVUpload);
             Assert.True(APPLY_CV_UPLOAD_BUS.DeleteApply_CVByMa(1, 1));
             Assert.Equal(new[] { 2, 3 }, APPLY_CV_UPLOAD_BUS.LayDanhSachApply_CV_UpLoad().Select(a => a.MaCVUpload));
+            Assert.True(APPLY_CV_UPLOAD_BUS.Insert_Apply_CV_UpLoad(new APPLY_CV_UPLOAD_DTO { MaCVUpload = 2, MaThongTinTuyenDung = 2 }));
+            Assert.False(APPLY_CV_UPLOAD_BUS.Insert_Apply_CV_UpLoad(new APPLY_CV_UPLOAD_DTO { MaCVUpload = 2, MaThongTinTuyenDung = 2 }));
         }
 
         [Fact]
@@ -213,6 +216,8 @@ namespace BUS.Tests
             Assert.Equal(new[] { 1, 2 }, CO_CAC_QUYEN_BUS.LayDanhSach_Cap_BacByMaLoaiAcc(1).Select(q => q.Maquyen));
             Assert.True(CO_CAC_QUYEN_BUS.Delete_Cap_Bac(1, 1));
             Assert.Equal(new[] { 2, 3 }, CO_CAC_QUYEN_BUS.DanhSach_Quyen().Select(q => q.Maquyen));
+            Assert.True(CO_CAC_QUYEN_BUS.Insert_Quyen(new CO_CAC_QUYEN_DTO { Maquyen = 2, MaLoaiAcc = 2 }));
+            Assert.False(CO_CAC_QUYEN_BUS.Insert_Quyen(new CO_CAC_QUYEN_DTO { Maquyen = 2, MaLoaiAcc = 2 }));
         }
 
         [Fact]
