@@ -14,8 +14,7 @@ namespace BUS
 
         public static int PhatSinhMa()
         {
-            List<int> dsMA = new List<int>();
-            dsMA = SelectID_AccountAll();
+            List<int> dsMA = SelectID_AccountAll();
 
             int Max = 0;
             foreach (int ma in dsMA)

@@ -5,8 +5,7 @@ namespace BUS
     {
         public static int PhatSinhMa()
         {
-            List<int> ListID = new List<int>();
-            ListID = SelectID_JobSeekerAll();
+            List<int> ListID = SelectID_JobSeekerAll();
             int MAX = 0;
             foreach(int ID in ListID)
             {
