@@ -21,13 +21,11 @@ namespace BUS
         }
         public static List<APPLY_CV_UPLOAD_DTO> LayDanhSachApply_CV_UpLoadByMaThongTinTuyenDung(int MaThongTinTuyenDung)
         {
+            if(APPLY_CV_UPLOAD_DAO.CheckApply_CV_UpLoadByMaThongTinTuyenDung(MaThongTinTuyenDung)==true)
             {
-                if(APPLY_CV_UPLOAD_DAO.CheckApply_CV_UpLoadByMaThongTinTuyenDung(MaThongTinTuyenDung)==true)
-                {
-                    return APPLY_CV_UPLOAD_DAO.LayDanhSachApply_CV_UpLoadByMaThongTinTuyenDung(MaThongTinTuyenDung);
-                }
-                return null;
+                return APPLY_CV_UPLOAD_DAO.LayDanhSachApply_CV_UpLoadByMaThongTinTuyenDung(MaThongTinTuyenDung);
             }
+            return null;
         }
         public static List<APPLY_CV_UPLOAD_DTO> LayDanhSachApply_CV_UpLoadByMaCV(int MaCV)
         {
